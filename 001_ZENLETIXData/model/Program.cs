@@ -30,7 +30,7 @@ namespace ZENLETIX.Data
         static void Write(Type context, string model, string folder, System.Action<DbModelBuilder> map)
         {
             var builder = new DbModelBuilder();
-            // Table names equal class names, and only the database holds foreign key rules.
+            // Table names equal class names, and deletes cascade only where the database says so.
             builder.Conventions.Remove<PluralizingTableNameConvention>();
             builder.Conventions.Remove<OneToManyCascadeDeleteConvention>();
             foreach (var set in context.GetProperties().Where(p => p.PropertyType.IsGenericType))
