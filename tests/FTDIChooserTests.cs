@@ -8,13 +8,14 @@ namespace ZENLETIX.Tests
     public class FTDIChooserTests
     {
         /// <summary>
-        /// Runs the built FTDIChooser and reads what the dpinst stand-in beside it printed.
+        /// Runs the built FTDIChooser and reads what the dpinst stand-in beside it printed: a folder with a
+        /// space reaches the installer as one argument.
         /// </summary>
         [Fact]
         public void StartsTheAmd64InstallerFromItsOwnFolderWithEveryArgument()
         {
             var folder = AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
-            var start = new ProcessStartInfo(Path.Combine(folder, "FTDIChooser"), "/q /lm /path drivers")
+            var start = new ProcessStartInfo(Path.Combine(folder, "FTDIChooser"), "/q /lm /path \"my drivers\"")
             {
                 RedirectStandardOutput = true,
                 WorkingDirectory = Path.GetTempPath(),
@@ -23,7 +24,7 @@ namespace ZENLETIX.Tests
             var output = chooser.StandardOutput.ReadToEnd();
             chooser.WaitForExit();
 
-            Assert.Equal($"dpinst-amd64.exe args: /q /lm /path drivers cwd: {folder}\n", output);
+            Assert.Equal($"dpinst-amd64.exe 4 args: /q /lm /path my drivers cwd: {folder}\n", output);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace FTDIChooser
             // The installer name is relative, so it is looked up in this folder rather than the
             // caller's current directory.
             process.WorkingDirectory = exe_directory;
-            process.Arguments = String.Join(" ", args);
+            foreach (String arg in args) process.ArgumentList.Add(arg);
 
             Process.Start(process);
         }
